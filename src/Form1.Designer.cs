@@ -279,7 +279,26 @@ namespace Web_Surffer
             }
         }
 
-        internal virtual System.Windows.Forms.ToolStripButton ToolStripButton4 { get; set; }
+        private System.Windows.Forms.ToolStripButton _ToolStripButton4;
+
+        internal virtual System.Windows.Forms.ToolStripButton ToolStripButton4
+        {
+            get
+            {
+                return _ToolStripButton4;
+            }
+
+            set
+            {
+                var ClickEventHandler = new System.EventHandler(ToolStripButton4_Click);
+                if (_ToolStripButton4 != null)
+                    _ToolStripButton4.Click -= ClickEventHandler;
+                _ToolStripButton4 = value;
+                if (_ToolStripButton4 != null)
+                    _ToolStripButton4.Click += ClickEventHandler;
+            }
+        }
+
         private System.Windows.Forms.ToolStripButton _ToolStripButton5;
 
         internal virtual System.Windows.Forms.ToolStripButton ToolStripButton5

@@ -35,6 +35,11 @@ namespace Web_Surffer {
 
 		}
 
+		private void ToolStripButton4_Click(object sender, System.EventArgs e)
+		{
+			WebBrowser1.Refresh();
+		}
+
 		private void AboutToolStripMenuItem_Click(object sender, System.EventArgs e)
 		{
 			My.MyProject.Forms.about.Show();
