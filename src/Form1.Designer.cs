@@ -248,12 +248,12 @@ namespace Web_Surffer
 
             set
             {
-                var EnterEventHandler = new System.EventHandler(ToolStripComboBox1_Enter);
+                var KeyDownEventHandler = new System.Windows.Forms.KeyEventHandler(ToolStripComboBox1_KeyDown);
                 if (_ToolStripComboBox1 != null)
-                    _ToolStripComboBox1.Enter -= EnterEventHandler;
+                    _ToolStripComboBox1.KeyDown -= KeyDownEventHandler;
                 _ToolStripComboBox1 = value;
                 if (_ToolStripComboBox1 != null)
-                    _ToolStripComboBox1.Enter += EnterEventHandler;
+                    _ToolStripComboBox1.KeyDown += KeyDownEventHandler;
             }
         }
 

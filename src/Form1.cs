@@ -19,9 +19,10 @@ namespace Web_Surffer {
 			WebBrowser1.Navigate(ToolStripComboBox1.Text);
 		}
 
-		private void ToolStripComboBox1_Enter(object sender, System.EventArgs e)
+		private void ToolStripComboBox1_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			WebBrowser1.Navigate(ToolStripComboBox1.Text);
+			if (e.KeyCode == System.Windows.Forms.Keys.Enter)
+				WebBrowser1.Navigate(ToolStripComboBox1.Text);
 		}
 
 		private void ToolStripButton3_Click(object sender, System.EventArgs e)

@@ -3,6 +3,7 @@ using System.Collections.Concurrent;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -86,10 +87,15 @@ namespace Web_Surffer.Tests {
 		}
 
 		[Fact]
-		public void EnteringTheAddressBoxLoadsItsText()
+		public void TheEnterKeyInTheAddressBoxLoadsItsTextButFocusAndOtherKeysDoNot()
 		{
+			MethodInfo keyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance);
 			form.ToolStripComboBox1.Text = address + "two";
 			form.ToolStripComboBox1.Focus();
+			keyDown.Invoke(form.ToolStripComboBox1.ComboBox, new object[] { new KeyEventArgs(Keys.O) });
+			WaitFor(() => requests.Count > 0, 1);
+			Assert.Empty(requests);
+			keyDown.Invoke(form.ToolStripComboBox1.ComboBox, new object[] { new KeyEventArgs(Keys.Enter) });
 			WaitFor(() => form.WebBrowser1.DocumentTitle == "Page two");
 			Assert.Equal(new Uri(address + "two"), form.WebBrowser1.Url);
 		}
