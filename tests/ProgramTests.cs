@@ -3,7 +3,23 @@ using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
+namespace System.Runtime.CompilerServices {
+	internal sealed class ModuleInitializerAttribute : Attribute {
+	}
+}
+
 namespace Web_Surffer.Tests {
+
+	internal static class Display {
+		// libgdiplus opens and closes an X connection as it starts, just before Windows Forms opens its own;
+		// Xvfb here sometimes drops a connection that comes right after a close, so let it settle first.
+		[System.Runtime.CompilerServices.ModuleInitializer]
+		internal static void Settle()
+		{
+			new System.Drawing.Bitmap(1, 1).Dispose();
+			System.Threading.Thread.Sleep(200);
+		}
+	}
 
 	public class ProgramTests {
 		[Fact]
