@@ -18,8 +18,7 @@ internal sealed class Resources {
 		internal static global::System.Resources.ResourceManager ResourceManager {
 			get {
 				if (object.ReferenceEquals(resourceMan, null)) {
-					global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("Web_Surffer.Resources", typeof(Resources).Assembly);
-					resourceMan = temp;
+					resourceMan = new global::System.Resources.ResourceManager("Web_Surffer.Resources", typeof(Resources).Assembly);
 				}
 				return resourceMan;
 			}
