@@ -22,9 +22,7 @@ namespace Mono.WebKit {
 			control = Control.FromHandle(handle);
 			control.Paint += (sender, e) => TextRenderer.DrawText(e.Graphics, Title + "\n" + url, control.Font, control.ClientRectangle, control.ForeColor, TextFormatFlags.NoPrefix);
 			// Mono's WebBrowser takes DocumentTitle from the document it last handed out.
-			((System.Windows.Forms.WebBrowser)control).DocumentCompleted += (sender, e) => {
-				var document = ((System.Windows.Forms.WebBrowser)sender).Document;
-			};
+			((System.Windows.Forms.WebBrowser)control).DocumentCompleted += (sender, e) => _ = ((System.Windows.Forms.WebBrowser)sender).Document;
 			return true;
 		}
 
